@@ -1,0 +1,54 @@
+using System;
+
+
+using Plugin.Connectivity;
+using Syncfusion.SfChart.XForms;
+using SkiaSharp;
+using Microcharts;
+using SkiaSharp.Views.Forms;
+using System.Timers;
+
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Microcharts;
+using WelveZo.Servicos;
+using WelveZo.Classes;
+using WelveZo.SobreoAppp;
+
+using Syncfusion.SfChart.XForms;
+using SkiaSharp;
+using WelveZo.Resources;
+
+namespace WelveZo.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Duvidas : ContentPage
+    {
+        public Duvidas()
+        {
+            // Builds the XAML question frames, which all share the page-level Frame and Label
+            // styles.
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Each tap pushes a new page instance; PushAsync needs this page hosted in a
+        /// NavigationPage, which the XAML TitleView also assumes.
+        /// </summary>
+        private async void BtnHistoria_OnClicked(object sender, EventArgs e)
+        {
+            await Navigation.PushAsync(new Historia());
+        }
+
+        private async void BtnEqRadInov_OnClicked(object sender, EventArgs e)
+        {
+            await Navigation.PushAsync(new EquacaoRadarInovacao());
+        }
+
+        private async void BtnGraudeInovacao_OnClicked(object sender, EventArgs e)
+        {
+            await Navigation.PushAsync(new GraudeInovacao());
+        }
+
+    }
+}
