@@ -1,9 +1,7 @@
-using WelveZo.Fragmentos;
 using WelveZo.Views;
 using Firebase.Database;
 using System;
 using WelveZo.Helper;
-using Syncfusion.SfChart.XForms;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -26,6 +24,8 @@ namespace WelveZo
         /// </summary>
         private async void btnHome__OnClicked(object sender, EventArgs e)
         {
+            // PushAsync works only when this page is hosted in a NavigationPage, which is also
+            // where its title bar shows.
             await Navigation.PushAsync(new SobreoApp());
         }
     }

@@ -1,4 +1,3 @@
-using WelveZo.Utils;
 using Firebase.Database;
 using XLabs.Forms.Controls;
 using Xamarin.Forms;

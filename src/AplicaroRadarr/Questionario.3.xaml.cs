@@ -3,9 +3,6 @@ using XLabs.Forms.Controls;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using WelveZo.Helper;
-using Microcharts;
-using WelveZo.Models;
-using WelveZo.Properties;
 
 namespace WelveZo.AplicaroRadarr
 {

@@ -58,11 +58,6 @@ namespace WelveZo.AplicaroRadarr {
         /// </summary>
         private Button BtnCompResposta;
 
-        public Questionario() {
-            // Every control field stays null until this runs, so nothing may read them before it.
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds the whole page in code. Styles added with Resources.Add(style) and no key are
         /// implicit, so they apply to every Frame and Label on this page that has no explicit

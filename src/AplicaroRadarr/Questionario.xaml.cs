@@ -3,10 +3,7 @@ using Xamarin.Forms;
 using XLabs.Forms.Controls;
 using WelveZo.Helper;
 using System.Runtime.Serialization.Json;
-using Microcharts;
-using SkiaSharp;
 using Xamarin.Forms.Xaml;
-using Syncfusion.SfChart.XForms;
 
 namespace WelveZo.AplicaroRadarr
 {

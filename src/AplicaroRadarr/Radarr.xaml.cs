@@ -1,13 +1,6 @@
-using WelveZo.classeExterna;
-using Microcharts;
-using SkiaSharp;
-using Syncfusion.SfChart.XForms;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.Xaml;
-using WelveZo.PaginaGeral;
-using WelveZo.AplicaroRadarr.DadosUsuario;
-using WelveZo.PaginaGeral.Configuraçoes;
 
 namespace WelveZo.AplicaroRadarr
 {

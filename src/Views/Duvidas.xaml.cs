@@ -1,23 +1,12 @@
 using System;
 
 
-using Plugin.Connectivity;
-using Syncfusion.SfChart.XForms;
-using SkiaSharp;
-using Microcharts;
-using SkiaSharp.Views.Forms;
 using System.Timers;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Microcharts;
-using WelveZo.Servicos;
-using WelveZo.Classes;
 using WelveZo.SobreoAppp;
 
-using Syncfusion.SfChart.XForms;
-using SkiaSharp;
-using WelveZo.Resources;
 
 namespace WelveZo.Views
 {
