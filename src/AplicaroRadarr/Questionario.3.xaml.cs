@@ -377,11 +377,11 @@ namespace WelveZo.AplicaroRadarr
                 int mediaGeral = (mediaOferta + mediaPlataforma + mediaMarca + mediaClientes + mediaSolucoes + mediaRelacionamento + mediaAgregacao + mediaProcessos + mediaOrganizacao + mediaPresenca
                     + mediaCadeia + mediaRede + mediaAmbiente) / 13;
 
-                // The argument order here (Presenca before Cadeia and Rede) must match the
+                // The argument order here (Cadeia before Presenca and Rede) must match the
                 // parameter order of addRespostasParametros. Swapping two int arguments would
                 // still compile.
                 await firebaseHelper.addRespostasParametros(EntEmail.Text, EntEmpresa.Text, mediaOferta, mediaPlataforma, mediaMarca, mediaClientes, mediaSolucoes, mediaRelacionamento, mediaAgregacao, mediaProcessos,
-                    mediaOrganizacao, mediaPresenca, mediaCadeia, mediaRede, mediaAmbiente, mediaGeral);
+                    mediaOrganizacao, mediaCadeia, mediaPresenca, mediaRede, mediaAmbiente, mediaGeral);
 
                 // This message is reached only after the awaited save returns. If the save throws,
                 // the method exits here and no confirmation is shown.
