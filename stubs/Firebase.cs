@@ -27,7 +27,7 @@ namespace Firebase.Database
 
         public ChildQuery Child(string name) => new ChildQuery(this, new[] { name });
 
-        // Reads the whole tree, lets change alter it and writes it back when change returns true.
+        // Reads the whole tree under one lock, hands it to change, and writes it back where write is set.
         internal T Update<T>(Func<JObject, T> change, bool write)
         {
             lock (fileLock)
