@@ -82,8 +82,8 @@ namespace WelveZo.Tests
                     ((RadioButton)groups[i].Children[options[i]]).IsChecked = true;
         }
 
-        /// <summary>Opens the questionnaire from the menu, fills it and taps COMPUTAR RESPOSTAS.</summary>
-        protected void SaveQuestionnaire(string company, string email, params int[] options)
+        /// <summary>Opens the questionnaire from the menu and types the company name and e-mail that are given.</summary>
+        protected void OpenQuestionnaire(string company, string email)
         {
             Select("Aplicar o radar");
             Tap("Responder questionário");
@@ -91,6 +91,12 @@ namespace WelveZo.Tests
                 Type("Digite o nome da empresa", company);
             if (email != null)
                 Type("Email da empresa", email);
+        }
+
+        /// <summary>Opens the questionnaire, fills it and taps COMPUTAR RESPOSTAS.</summary>
+        protected void SaveQuestionnaire(string company, string email, params int[] options)
+        {
+            OpenQuestionnaire(company, email);
             Answer(options);
             Tap("COMPUTAR RESPOSTAS");
         }

@@ -18,10 +18,7 @@ namespace WelveZo.Tests
         {
             for (var option = 0; option < 3; option++)
             {
-                Select("Aplicar o radar");
-                Tap("Responder questionário");
-                Type("Digite o nome da empresa", "Acme");
-                Type("Email da empresa", "contato@acme.example");
+                OpenQuestionnaire("Acme", "contato@acme.example");
                 Answer(All((option + 1) % 3));
                 Answer(All(option));
                 Tap("COMPUTAR RESPOSTAS");
