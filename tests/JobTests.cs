@@ -5,6 +5,7 @@ using WelveZo.Helper;
 using WelveZo.Menu;
 using WelveZo.SobreoAppp;
 using WelveZo.Views;
+using XLabs.Forms.Controls;
 using Xamarin.Forms;
 using Xunit;
 
@@ -66,6 +67,12 @@ namespace WelveZo.Tests
             Assert.All(Scores(stored), score => Assert.Equal(5, score));
             Assert.Contains("ATENÇÃO: Antes de COMPUTAR SUAS RESPOSTAS", Alerts);
             Assert.Contains("QUESTIONÁRIO PREENCHIDO COM SUCESSO", Alerts);
+
+            // Each question shows its own description, and only its last option means "none".
+            var groups = Descendants(Current).OfType<BindableRadioGroup>().ToList();
+            var descriptions = groups.SelectMany(g => ((StackLayout)g.Parent).Children.OfType<Label>().Skip(1).Select(l => l.Text)).ToList();
+            Assert.Equal(descriptions.Distinct(), descriptions);
+            Assert.All(groups, g => Assert.DoesNotContain(g.Children.Take(2), o => ((string)((RadioButton)o).Content).StartsWith("Não")));
         }
 
         [Fact]

@@ -357,9 +357,9 @@ namespace WelveZo.AplicaroRadarr
             int mediaAmbiente = pontosAmbiente / 8;
 
             // The averages above are already computed when this check runs, but they are used only
-            // when it passes. Only null text counts as a missing e-mail or company name. Any
+            // when it passes. Null or empty text counts as a missing e-mail or company name. Any
             // answer still at 0 blocks submission, which relies on 0 never being a real score.
-            if (EntEmail.Text == null || EntEmpresa.Text == null || parcialOfertaPergunta1 == 0 || parcialOfertaPergunta2 == 0 || parcialOfertaPergunta3 == 0 || parcialOfertaPergunta4 == 0 || parcialOfertaPergunta5 == 0 || parcialOfertaPergunta6 == 0
+            if (string.IsNullOrEmpty(EntEmail.Text) || string.IsNullOrEmpty(EntEmpresa.Text) || parcialOfertaPergunta1 == 0 || parcialOfertaPergunta2 == 0 || parcialOfertaPergunta3 == 0 || parcialOfertaPergunta4 == 0 || parcialOfertaPergunta5 == 0 || parcialOfertaPergunta6 == 0
                 || parcialPlataformaPergunta1 == 0 || parcialPlataformaPergunta2 == 0 || parcialMarcaPergunta1 == 0 || parcialMarcaPergunta2 == 0 || parcialClientesPergunta1 == 0 || parcialClientesPergunta2 == 0 || parcialClientesPergunta3 == 0
                 || parcialClientesPergunta4 == 0 || parcialSolucoesPergunta1 == 0 || parcialSolucoesPergunta2 == 0 || parcialRelacionamentoPergunta1 == 0 || parcialRelacionamentoPergunta2 == 0 || parcialAgregacaoDeValorPergunta1 == 0
                 || parcialAgregacaoDeValorPergunta2 == 0 || parcialProcessosPergunta1 == 0 || parcialProcessosPergunta2 == 0 || parcialProcessosPergunta3 == 0 || parcialProcessosPergunta4 == 0 || parcialProcessosPergunta5 == 0

@@ -170,7 +170,7 @@ namespace WelveZo.AplicaroRadarr {
                     CreateQuestion("1 - MELHORIA DOS PROCESSOS", "Quanto a alteração dos processos para obter maior eficiência, qualidade, flexibilidade ou menor ciclo de produção:", bindableRadioGroupPerguntaProcessos1 = new BindableRadioGroup()),
                     CreateQuestion("2 - SISTEMA DE GESTÃO", "Quanto a novas práticas de gestão como: Design Thinking, Canvas, Lean manufacturing, SCM, Just in Time, reengenharia, 5S e outros:", bindableRadioGroupPerguntaProcessos2 = new BindableRadioGroup()),
                     CreateQuestion("3 - CERTIFICAÇÕES", "Quanto as novas certificações, de processo ou de produto, tais como, ISO 9001:2015, ISO14001, OHSAS18001, SA8001, ABNT, UL, Produto orgânico e outras:", bindableRadioGroupPerguntaProcessos3 = new BindableRadioGroup()),
-                    CreateQuestion("4 - SOFTWARE DE GESTÃO", "Quanto as novas certificações, de processo ou de produto, tais como, ISO 9001:2015, ISO14001, OHSAS18001, SA8001, ABNT, UL, Produto orgânico e outras:", bindableRadioGroupPerguntaProcessos4 = new BindableRadioGroup()),
+                    CreateQuestion("4 - SOFTWARE DE GESTÃO", "Quanto a novos softwares de gestão, tais como, ERP, CRM, BI e outros:", bindableRadioGroupPerguntaProcessos4 = new BindableRadioGroup()),
                     CreateQuestion("5 - ASPECTOS AMBIENTAIS", "Quanto a modificação de insumos ou processos para ganhar competitividade devido a aspectos ambientais (ecológicos):", bindableRadioGroupPerguntaProcessos5 = new BindableRadioGroup()),
                     CreateQuestion("6 - GESTÃO DE RESÍDUOS", null, bindableRadioGroupPerguntaProcessos6 = new BindableRadioGroup())
                 }
