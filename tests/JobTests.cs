@@ -122,7 +122,7 @@ namespace WelveZo.Tests
             Assert.IsType<Admin>(Current);
 
             Type("Digite sua senha", "CHANGE_ME");
-            var list = Assert.IsType<Resultados>(Tap("ACESSAR")).FindByName<ListView>("lstPersons");
+            var list = Assert.IsType<Resultados>(Tap("ACESSAR")).FindByName<ListView>("lstResultados");
             var cells = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
             Assert.Equal(2, cells.Count);
             Assert.Equal("Acme", Row(cells[0], "EMPRESA"));

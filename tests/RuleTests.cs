@@ -110,7 +110,7 @@ namespace WelveZo.Tests
             Assert.Equal("5", LookUp("Acme")["lbResultadoFinal"]);
             Select("Área restrita");
             Type("Digite sua senha", "CHANGE_ME");
-            var list = Assert.IsType<Resultados>(Tap("ACESSAR")).FindByName<ListView>("lstPersons");
+            var list = Assert.IsType<Resultados>(Tap("ACESSAR")).FindByName<ListView>("lstResultados");
             Assert.Equal(new[] { "Acme", "Acme" }, list.ItemsSource.Cast<ResultadosParametros>().Select(r => r.NomeEmpresa));
         }
     }

@@ -75,12 +75,12 @@ namespace WelveZo.Helper
         public async Task<ResultadosParametros> GetParametros(string nomeEmpresa)
         {
 
-            var allPersons = await GetAllParametros();
+            var allParametros = await GetAllParametros();
             await firebase
               .Child("Resultados")
               .Child("Parametros")
               .OnceAsync<ResultadosParametros>();
-            return allPersons.Where(a => a.NomeEmpresa == nomeEmpresa)
+            return allParametros.Where(a => a.NomeEmpresa == nomeEmpresa)
               .FirstOrDefault();
         }
     }

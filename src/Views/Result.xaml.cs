@@ -27,7 +27,7 @@ namespace WelveZo.Views
         /// entered on the questionnaire. A null result means no match and only shows the alert;
         /// labels keep whatever an earlier lookup filled in.
         /// </summary>
-        private async void BtnRetrive_Clicked(object sender, EventArgs e)
+        private async void BtnRetrieve_Clicked(object sender, EventArgs e)
         {
 			var resultado = await firebaseHelper.GetParametros(entEmpresa.Text);
 
@@ -60,7 +60,7 @@ namespace WelveZo.Views
         }
 
 
-		private async void BtnGrauInnova_OnClicked(object sender, EventArgs e)
+		private async void BtnGraudeInovacao_OnClicked(object sender, EventArgs e)
 		{
 			// Pushes onto the navigation stack, so this page must be hosted inside a
 			// NavigationPage.

@@ -1,9 +1,7 @@
 using WelveZo.Helper;
-using WelveZo.Model;
 using WelveZo.SobreoAppp;
 using Firebase.Database;
 using System;
-using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -30,14 +28,13 @@ namespace WelveZo.Views
         {
             base.OnAppearing();
             // Replacing ItemsSource rebuilds every 18-row cell, one per stored record.
-            List<ResultadosParametros> getAllPosts = await firebaseHelper.GetAllParametros();
-            lstPersons.ItemsSource = getAllPosts;
+            lstResultados.ItemsSource = await firebaseHelper.GetAllParametros();
 
            
         }
 
 
-        private async void BtnGrauInnova_OnClicked(object sender, EventArgs e)
+        private async void BtnGraudeInovacao_OnClicked(object sender, EventArgs e)
         {
             await Navigation.PushAsync(new GraudeInovacao());
         }
