@@ -36,7 +36,7 @@ namespace WelveZo
             paginaMestreList.ItemsSource = menuList;
             // The start page is Inicio, which has no menu entry, so it is shown only until the
             // first menu selection.
-            Detail = new NavigationPage((Page)Activator.CreateInstance(typeof(Inicio)));
+            Detail = new NavigationPage(new Inicio());
     
         }
 

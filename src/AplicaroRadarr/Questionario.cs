@@ -2,7 +2,6 @@ using Firebase.Database;
 using Xamarin.Forms;
 using XLabs.Forms.Controls;
 using WelveZo.Helper;
-using System.Runtime.Serialization.Json;
 using Xamarin.Forms.Xaml;
 
 namespace WelveZo.AplicaroRadarr

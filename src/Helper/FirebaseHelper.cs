@@ -1,4 +1,3 @@
-using WelveZo.Menu;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,4 @@
 using System;
-using WelveZo.Helper;
 
 namespace WelveZo.Menu
 {

@@ -1,12 +1,7 @@
 using System;
-
-
-using System.Timers;
-
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using WelveZo.SobreoAppp;
-
 
 namespace WelveZo.Views
 {
